@@ -12,9 +12,9 @@ internal sealed class _SmallBasicProgram
   /// </summary>
   internal static void _Main() {
     Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
-    port_midl = (Microsoft.SmallBasic.Library.Primitive)"2A";
-    port_larl = (Microsoft.SmallBasic.Library.Primitive)"2B";
-    x = (Microsoft.SmallBasic.Library.Primitive)98;
+    port_midl = "2A";
+    port_larl = "2B";
+    x = 98;
     // Motor.Move(port_midl, -30, 80, "False")
     SmallBasicEV3Extension.Motor.Move(port_midl, -(Microsoft.SmallBasic.Library.Primitive)30, (Microsoft.SmallBasic.Library.Primitive)80, (Microsoft.SmallBasic.Library.Primitive)"False");
     // The second motor's target is 98 + 360 = 458 degrees for this first turn, one full turn more
